@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Dravotra.Synchronisation.Abstractions.Models.Dtos;
-using Nabu.Data.Services;
 
 namespace Dravotra.Synchronisation.Abstractions.IServices;
 

@@ -1,7 +1,6 @@
 using Nabu.Data.Converters;
 using Nabu.Data.Models;
 using Nabu.Data.Models.Attributes;
-using Nabu.Data.Models.Relations;
 using Nabu.Extensions;
 
 namespace Dravotra.Synchronisation.Abstractions.Models.Entities;

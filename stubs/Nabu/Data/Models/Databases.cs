@@ -1,0 +1,7 @@
+// Stand-in for the Nabu framework: only what this library uses.
+namespace Nabu.Data.Models;
+
+public enum Databases
+{
+	EtablissementPublic
+}
